@@ -1,0 +1,14 @@
+using System.Drawing.Imaging;
+
+namespace IxdaVex
+{
+	/// <summary>
+	/// Declares no fields, so every instance starts and stays empty.
+	/// </summary>
+	public class SvgElementStyle
+	{
+		public SvgElementStyle()
+		{
+		}
+	}
+}
