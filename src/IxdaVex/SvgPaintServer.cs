@@ -4,7 +4,7 @@ namespace IxdaVex
     using System.Drawing;
     using System.Runtime.CompilerServices;
 
-    [TypeConverter(typeof(OLEDFAMKLLGCMDBKCEMPIIMCICBMOCCNJLON.SvgPaintConverter))]
+    [TypeConverter(typeof(SvgLoaderConverters.SvgPaintConverter))]
     public abstract class SvgPaintServer : SvgElement
     {
         /// <summary>
@@ -49,13 +49,13 @@ namespace IxdaVex
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void InitializeRuntime()
         {
-            GIKFNJHBAJEAMHFHOLFIENCBONEGMKKDOHGO.DCJGEECJNPHHHAMBFLFCJNJPDHPNEJNNKOCA.AKBLBOECGENMNDBAPEIHLDHGHGIHANBMFBGJ();
+            Protection.Bootstrap.Initialize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetString(int index)
         {
-            return MDKNOLMJIHAOOGKIBPAGIKFJHEMIPPOMFLDL.OBFMIKMJHHLBMPKGNFOFNCICLKNEKPMBHPBE.DNAHBJHLODABAAGAOBNAGFHGEJPDNLFCAIFG(index);
+            return Strings.StringTable.Get(index);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

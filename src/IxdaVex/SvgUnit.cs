@@ -1,0 +1,6 @@
+namespace IxdaVex
+{
+	public struct SvgUnit
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace IxdaVex
+{
+	public class SvgUnitConverter : TypeConverter
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace IxdaVex
+{
+	public abstract class SvgVisualElement : SvgElement
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace SvgLoaderConverters
+{
+	class SvgPaintConverter : TypeConverter
+	{
+	}
+}
