@@ -1,6 +1,8 @@
 using IxdaVex;
+using System;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
+using System.Globalization;
 
 namespace SvgLoaderConverters
 {
@@ -12,5 +14,20 @@ namespace SvgLoaderConverters
 		private static readonly object unitConverter = new IxdaVex.SvgUnitConverter();
 
 		public SvgUnitCollectionConverter() : base() {}
+
+		public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+		{
+			string text = value as string;
+			if (text == null)
+			{
+				return base.ConvertFrom(context, culture, value);
+			}
+			SvgUnitCollection units = new SvgUnitCollection();
+			foreach (string part in text.Split(new[] { ' ', '\t', '\r', '\n', ',' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				units.Add((SvgUnit)((SvgUnitConverter)unitConverter).ConvertFrom(context, culture, part));
+			}
+			return units;
+		}
 	}
 }
