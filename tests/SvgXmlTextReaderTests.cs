@@ -19,4 +19,17 @@ public class SvgXmlTextReaderTests
 		}
 		Assert.Equal(new[] { "a=red", "b=plain", "c=" }, read);
 	}
+
+	[Fact]
+	public void MixedValuesKeepEveryPartAndANullTableReadsEmpty()
+	{
+		var mixed = new SvgXmlTextReader(new MemoryStream(Encoding.UTF8.GetBytes("<svg a=\"1 &x; 2\"/>")), new Dictionary<string, string> { { "x", "red" } });
+		mixed.Read();
+		mixed.MoveToNextAttribute();
+		Assert.Equal("1 red 2", mixed.Value);
+		var noTable = new SvgXmlTextReader(new MemoryStream(Encoding.UTF8.GetBytes("<svg a=\"&x;\"/>")), null);
+		noTable.Read();
+		Assert.True(noTable.MoveToNextAttribute());
+		Assert.Equal("", noTable.Value);
+	}
 }

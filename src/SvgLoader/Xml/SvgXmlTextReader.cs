@@ -61,7 +61,8 @@ namespace SvgLoader.Xml
 			if (moved)
 			{
 				attributeLocalName =base.LocalName;
-				if (ReadAttributeValue())
+				string value =string.Empty;
+				while (ReadAttributeValue())
 				{
 					if (NodeType==XmlNodeType.EntityReference)
 					{
@@ -71,7 +72,9 @@ namespace SvgLoader.Xml
 					{
 						attributeValue =base.Value;
 					}
+					value +=attributeValue;
 				}
+				attributeValue =value;
 				attributeCached =true;
 			}
 			return moved;
@@ -113,9 +116,9 @@ namespace SvgLoader.Xml
 			{
 				return;
 			}
-			if (entities.ContainsKey(Name))
+			if (Entities.ContainsKey(Name))
 			{
-				attributeValue =entities[Name];
+				attributeValue =Entities[Name];
 			}
 			else
 			{
