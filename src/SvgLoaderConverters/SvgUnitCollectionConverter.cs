@@ -1,7 +1,6 @@
 using IxdaVex;
 using System;
 using System.ComponentModel;
-using System.ComponentModel.Design.Serialization;
 using System.Globalization;
 
 namespace SvgLoaderConverters
@@ -11,7 +10,7 @@ namespace SvgLoaderConverters
 		/// <summary>
 		/// Static, so every collection converter shares one SvgUnitConverter instance.
 		/// </summary>
-		private static readonly object unitConverter = new IxdaVex.SvgUnitConverter();
+		private static readonly SvgUnitConverter unitConverter = new SvgUnitConverter();
 
 		public SvgUnitCollectionConverter() : base() {}
 
@@ -25,7 +24,7 @@ namespace SvgLoaderConverters
 			SvgUnitCollection units = new SvgUnitCollection();
 			foreach (string part in text.Split(new[] { ' ', '\t', '\r', '\n', ',' }, StringSplitOptions.RemoveEmptyEntries))
 			{
-				units.Add((SvgUnit)((SvgUnitConverter)unitConverter).ConvertFrom(context, culture, part));
+				units.Add((SvgUnit)unitConverter.ConvertFrom(context, culture, part));
 			}
 			return units;
 		}
