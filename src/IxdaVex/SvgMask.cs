@@ -1,5 +1,3 @@
-using IxdaVex;
-
 namespace IxdaVex
 {
 	/// <summary>
